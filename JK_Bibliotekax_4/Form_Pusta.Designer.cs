@@ -2,26 +2,15 @@ namespace JK_Bibliotekax_4
 {
 	public partial class Form_Pusta
 	{
-		private System.ComponentModel.IContainer components;
-
 		public System.Windows.Forms.StatusStrip SS_Gorny;
 
 		public System.Windows.Forms.StatusStrip SS_Dolny;
 
 		public System.Windows.Forms.ToolStripStatusLabel TSL_Status;
 
-		internal System.Windows.Forms.ToolStripStatusLabel TSL_Konfiguracja;
+		public System.Windows.Forms.ToolStripStatusLabel TSL_Konfiguracja;
 
 		protected System.Windows.Forms.Form _Form_Opcje;
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && components != null)
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
 
 		private void InitializeComponent()
 		{
