@@ -11,12 +11,12 @@ namespace JK_OPT2SDI.Tests
 {
 	public class DokumentyTests
 	{
-		private static string[] Numery(Form1 okno)
+		internal static string[] Numery(Form1 okno)
 		{
 			return okno.DGV_Dok.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["DGV_Dok_NumerPelny"].Value).OrderBy(n => n).ToArray();
 		}
 
-		private static void Listopad(Form1 okno)
+		internal static void Listopad(Form1 okno)
 		{
 			okno.Show();
 			okno.DateTimePicker1.Value = new DateTime(2026, 11, 5);
@@ -27,7 +27,7 @@ namespace JK_OPT2SDI.Tests
 			typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(okno.DGV_Dok, new object[] { new DataGridViewCellEventArgs(okno.DGV_Dok_wyslij.Index, wiersz) });
 		}
 
-		private static string Wartosc(XmlDocument xml, string sciezka)
+		internal static string Wartosc(XmlDocument xml, string sciezka)
 		{
 			return xml.SelectSingleNode(sciezka).InnerText;
 		}

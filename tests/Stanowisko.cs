@@ -14,21 +14,16 @@ using Xunit;
 
 namespace JK_OPT2SDI.Tests
 {
-	/// <summary>The SQL Server stand-in on a free port with a fresh database, and the program's settings cleared.</summary>
+	/// <summary>The SQL Server stand-in on a free port with a fresh database, and the JK settings of the current user cleared.</summary>
 	public sealed class Baza : IDisposable
 	{
 		public readonly int Port;
 		public readonly string Plik = Path.Combine(Path.GetTempPath(), "jk_opt2sdi_" + Guid.NewGuid().ToString("N") + ".db");
 		private readonly Process proces;
 
-		static Baza()
-		{
-			Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "jk_opt2sdi_rejestr_" + Process.GetCurrentProcess().Id));
-		}
-
 		public Baza()
 		{
-			Registry.CurrentUser.DeleteSubKeyTree("Software\\JK\\" + Application.ProductName, false);
+			Registry.CurrentUser.DeleteSubKeyTree("Software\\JK", false);
 			Port = WolnyPort();
 			string katalog = AppDomain.CurrentDomain.BaseDirectory;
 			while (!Directory.Exists(Path.Combine(katalog, "stubs")))

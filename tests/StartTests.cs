@@ -35,14 +35,15 @@ namespace JK_OPT2SDI.Tests
 		[Fact]
 		public void Brak_serwera_zglasza_blad_i_Tag_false()
 		{
-			JK_Rejestry.Rejestr_Zapisz("Połączenie z bazą danych", "Data Source=localhost," + Baza.WolnyPort() + ";User ID=sa;Password=;Connect Timeout=2");
 			JK_Module1._Bledy_Do_Logu = true;
 			JK_Module1._Bledy_Do_Statusu = true;
 			string log = Path.Combine(Application.StartupPath, "JK_Bledy.log");
 			File.Delete(log);
+			using (new Baza())
 			using (Dialogi dialogi = new Dialogi())
 			using (Form_Pusta okno = new Form_Pusta())
 			{
+				JK_Rejestry.Rejestr_Zapisz("Połączenie z bazą danych", "Data Source=localhost," + Baza.WolnyPort() + ";User ID=sa;Password=;Connect Timeout=2");
 				Module_JK_Tabele.Ustal_Connection(okno, "KB;KP", true);
 				Assert.Equal(false, okno.Tag);
 				Assert.Contains(dialogi.Teksty, t => t.Contains("Brak połączenia z bazą danych"));
