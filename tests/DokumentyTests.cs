@@ -69,12 +69,15 @@ namespace JK_OPT2SDI.Tests
 		}
 
 		[Fact]
-		public void Zaznaczanie_wierszy_wlacza_eksport_z_liczba_zaznaczonych()
+		public void Zaznaczanie_wierszy_wlacza_eksport_tylko_zaznaczonych()
 		{
+			string folder = Path.Combine(Path.GetTempPath(), "jk_sdi_" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
 			using (new Baza())
 			using (new Dialogi())
 			using (Form1 okno = new Form1())
 			{
+				JK_Rejestry.Rejestr_Zapisz("Ostatnia ścieżka zapisu plików", folder);
 				Listopad(okno);
 				okno.RadioButton_Check.Checked = true;
 				okno.Button_Wczytaj.PerformClick();
@@ -84,10 +87,14 @@ namespace JK_OPT2SDI.Tests
 				Assert.EndsWith("(zaznaczonych dokumentów: 2)", okno.Button_Zapisz.Text);
 				Assert.True(okno.Button_Zapisz.Enabled);
 				Kliknij_Wiersz(okno, 0);
+				Assert.EndsWith("(zaznaczonych dokumentów: 1)", okno.Button_Zapisz.Text);
+				okno.Button_Zapisz.PerformClick();
+				Assert.Equal(new[] { "IT0123456789R2026_3.xml" }, Directory.GetFiles(folder).Select(Path.GetFileName));
 				Kliknij_Wiersz(okno, 2);
 				Assert.EndsWith("(zaznaczonych dokumentów: 0)", okno.Button_Zapisz.Text);
 				Assert.False(okno.Button_Zapisz.Enabled);
 			}
+			Directory.Delete(folder, true);
 		}
 
 		[Fact]
