@@ -108,7 +108,7 @@ namespace OptimaSql
 			return true;
 		}
 
-		void Wyslij(byte[] tresc, byte typ = 4)
+		void Wyslij(byte[] tresc)
 		{
 			int max = rozmiarPakietu - 8;
 			byte id = 1;
@@ -117,7 +117,7 @@ namespace OptimaSql
 				int len = Math.Min(max, tresc.Length - pos);
 				bool ostatni = pos + len >= tresc.Length;
 				var pakiet = new byte[len + 8];
-				pakiet[0] = typ;
+				pakiet[0] = 4;
 				pakiet[1] = (byte)(ostatni ? 1 : 0);
 				pakiet[2] = (byte)((len + 8) >> 8);
 				pakiet[3] = (byte)(len + 8);
